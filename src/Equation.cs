@@ -43,4 +43,30 @@ namespace ATParse
 
         #endregion IDispatchImpl members
     }
+
+    public class clsEquation : _clsEquation
+    {
+        System.Collections.Generic.Dictionary<string, double> Vars = new();
+        double Result;
+
+        public bool Degrees { get; set; }
+        public string Equation { get; set; }
+        public double Solution() => Result;
+        public void VarClear() => Vars.Clear();
+        public void VarRemove (ref string Name) => Vars.Remove(Name);
+
+        public void Solve ()
+        {
+            double Unit = Degrees ? Math.PI / 180 : 1;
+            var Parts = Equation.Split('=');
+            Result = new Sprache.Calc.XtensibleCalculator()
+                .RegisterFunction("Sin", x => Math.Sin(x * Unit))
+                .RegisterFunction("Cos", x => Math.Cos(x * Unit))
+                .RegisterFunction("Tan", x => Math.Tan(x * Unit))
+                .ParseExpression(Parts[^1], Vars).Compile()();
+            if (Parts.Length > 1) Vars[Parts[0].Trim()] = Result;
+        }
+
+        public void DefineEquation (string AnEquation) => Equation = AnEquation;
+    }
 }
