@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic;
 using System;
 using System.Runtime.InteropServices;
 namespace ATParse
